@@ -1,0 +1,23 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace QuaviNia.XTime.AIStudy.Test.Admin.Dtos;
+
+/// <summary>
+/// List row for user test sessions.
+/// </summary>
+[Serializable]
+public class UserTestsPageResponseDto:EntityDto<Guid>
+{
+    public Guid SiteId { get; set; }
+
+    public Guid ChannelId { get; set; }
+
+    public Guid UserId { get; set; }
+
+    public Guid TestId { get; set; }
+
+    public int Date { get; set; }
+
+    public bool IsTested { get; set; }
+}
