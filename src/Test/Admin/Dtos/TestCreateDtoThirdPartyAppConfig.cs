@@ -1,6 +1,5 @@
 using System;
 using Volo.Abp.Application.Dtos;
-using QuaviNia.XTime.SharedComponents.Attributes;
 
 namespace QuaviNia.XTime.AIStudy.Test.Admin.Dtos
 {

@@ -69,4 +69,11 @@ namespace QuaviNia.XTime.AIStudy.Test.Admin.Dtos
         public Guid? Id { get; set; }
         public string Url { get; set; }
     }
+    /// <summary>
+    /// 测试题库选项 新建返回 Dto
+    /// </summary>
+    [Serializable]
+    public class TestItemsCreateResponseDto : EntityDto<Guid>
+    {
+    }
 }

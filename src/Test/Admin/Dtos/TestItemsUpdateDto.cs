@@ -68,4 +68,11 @@ namespace QuaviNia.XTime.AIStudy.Test.Admin.Dtos
         public Guid? Id { get; set; }
         public string Url { get; set; }
     }
+    /// <summary>
+    /// 测试题库选项 修改返回 Dto
+    /// </summary>
+    [Serializable]
+    public class TestItemsUpdateResponseDto : EntityDto<Guid>
+    {
+    }
 }

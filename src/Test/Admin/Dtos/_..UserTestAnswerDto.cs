@@ -4,7 +4,6 @@ using Volo.Abp.Application.Dtos;
 using Volo.Abp.Content;
 using QuaviNia.XTime.AIStudy.Test.Dtos;
 using QuaviNia.XTime.Enum;
-using QuaviNia.XTime.FileSystem.Dtos.Share;
 
 namespace QuaviNia.XTime.AIStudy.Test.Admin.Dtos;
 

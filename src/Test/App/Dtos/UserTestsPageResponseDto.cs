@@ -107,4 +107,10 @@ namespace QuaviNia.XTime.AIStudy.Test.App.Dtos
         public int Sort { get; set; }
 
     }
+    /// <summary>
+    /// 首页题目试题
+    /// </summary>
+    public class UserTestsPageResponseDtoItem : EntityDto<Guid>
+    {
+    }
 }

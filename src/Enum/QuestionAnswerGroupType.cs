@@ -1,0 +1,5 @@
+namespace QuaviNia.XTime.AIStudy.Enum;
+
+public enum QuestionAnswerGroupType
+{
+}
