@@ -1,11 +1,12 @@
 using System.ComponentModel.DataAnnotations;
+using System.Text.Json;
 using QuaviNia.XTime.AIStudy.Test.Admin.Dtos;
 using QuaviNia.XTime.AIStudy.Test.Dtos;
 
 namespace QuaviNia.XTime.AIStudy.Tests;
 
 /// <summary>
-/// Validates service inputs as ABP does before a service method runs: every property's attributes.
+/// Binds service inputs from JSON and validates them as ABP does before a service method runs: every property's attributes.
 /// </summary>
 public class ValidationTests
 {
@@ -41,6 +42,13 @@ public class ValidationTests
 
         question.Prompts = null;
         Assert.Equal(new[] { "Prompts" }, Assert.Single(Validate(question)).MemberNames);
+    }
+
+    [Fact]
+    public void Admin_user_tests_page_request_binds_the_completed_filter()
+    {
+        var request = JsonSerializer.Deserialize<UserTestsPageRequestDto>("{\"IsTested\":true}");
+        Assert.True(request!.IsTested);
     }
 
     private static TestsCreateDto FullTest()

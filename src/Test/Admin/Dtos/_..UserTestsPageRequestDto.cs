@@ -23,5 +23,5 @@ public class UserTestsPageRequestDto: PagingBase
     /// <summary>
     /// 是否完成
     /// </summary>
-    public bool? IsTested { get; private set; }
+    public bool? IsTested { get; set; }
 }
